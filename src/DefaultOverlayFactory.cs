@@ -3,7 +3,7 @@ using MahApps.Metro.SimpleChildWindow;
 
 namespace taldario.Obsidian.Interaction
 {
-    internal class DefaultOverlayFactory : IOverlayFactory
+    public class DefaultOverlayFactory : IOverlayFactory
     {
         public ChildWindow CreateWindow(UserControl content)
         {
